@@ -1,0 +1,7 @@
+/// <summary>
+/// Lets a grid item attach itself to the Grid it belongs to.
+/// </summary>
+public interface IGridItemBinding 
+{
+    void Binding(Grid grid);
+}
